@@ -69,7 +69,7 @@ namespace FinishItem
         }
         public static string  TakeupBudgetOccupation(string  id,string applyAmount, string dim01, string subject, string ccBizId, string creatorId)
         {
-            string TakeupUrl = string.Format("http://gspapi.example:9898/api/TravelBudget/TakeupCommenBudget?dataLx=出差立项补占用&dataId={0}", id);
+            string TakeupUrl = string.Format("{1}/api/TravelBudget/TakeupCommenBudget?dataLx=出差立项补占用&dataId={0}", id, ConfigurationSettings.AppSettings["gspapi"]);
             takeupList takeupList = new takeupList();
             takeupList.applyAmount = applyAmount;
             takeupList.bxBizId = "0";

@@ -60,7 +60,7 @@ namespace FinishItem
       
         private string GetToken(string account, string password)
         {
-            string url = string.Format("http://api.example:8088/open/sso/login?client_id=YOUR_CLIENT_ID&client_secret=YOUR_CLIENT_SECRET&loginid={0}&password={1}", Uri.EscapeDataString(account), Uri.EscapeDataString(password));
+            string url = string.Format("{2}/open/sso/login?client_id=YOUR_CLIENT_ID&client_secret=YOUR_CLIENT_SECRET&loginid={0}&password={1}", Uri.EscapeDataString(account), Uri.EscapeDataString(password), System.Configuration.ConfigurationSettings.AppSettings["ssoapi"]);
             string tokenJson = GetResponseByUrl(url);
             JObject jsonResult = (JObject)JsonConvert.DeserializeObject(tokenJson);
             return jsonResult.ContainsKey("access_token")? jsonResult["access_token"].ToString():null;

@@ -1,0 +1,8 @@
+-- Stand-in for the GSP Oracle database: the two views that the pages read, with a few sample rows.
+-- scripts/start.sh makes src/App_Data/gsp.db from it when that file is missing.
+CREATE TABLE VW_YXHC (djbh TEXT, SFSBID TEXT);
+CREATE TABLE do_ccsqd (djbh TEXT, CCSQD_ID TEXT, CCSQD_HXSDYS NUMERIC, CCSQD_YSZTID TEXT, CCSQD_KMID TEXT, SFSBID TEXT, CCSQD_ZDRID TEXT);
+INSERT INTO VW_YXHC VALUES ('YXHC2024030001', 'SFS20240301A1'), ('YXHC2024030002', 'SFS20240302B7');
+INSERT INTO do_ccsqd VALUES
+  ('CCSQ2024040001', 'CC0001', 1200.5, 'XM2024017', 'KM660201', 'SFS20240401C3', 'U1001'),
+  ('CCSQ2024040001', 'CC0002', 830.25, 'XM2024017', 'KM660201', 'SFS20240401C3', 'U1001');
