@@ -13,28 +13,33 @@ namespace FinishItem
         public static DataTable GetDataTable(string sql, params OracleParameter[] parameters)
         {
             string connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["GspOracleConnection"].ConnectionString;
-            OracleConnection conn = new OracleConnection(connectionString);
-            conn.Open();
-            OracleCommand cmd = new OracleCommand(sql, conn);
-            foreach (OracleParameter parameter in parameters)
+            using (OracleConnection conn = new OracleConnection(connectionString))
             {
-                cmd.Parameters.Add(parameter);
+                conn.Open();
+                OracleCommand cmd = new OracleCommand(sql, conn);
+                foreach (OracleParameter parameter in parameters)
+                {
+                    cmd.Parameters.Add(parameter);
+                }
+                OracleDataReader red = cmd.ExecuteReader();
+                DataTable dt = new DataTable();
+                dt.Load(red);
+                conn.Close();
+                return dt;
             }
-            OracleDataReader red = cmd.ExecuteReader();
-            DataTable dt = new DataTable();
-            dt.Load(red);
-            conn.Close();
-            return dt;
         }
         public static bool ExecuteNonQuery(string sql)
         {
             bool isSucess;
             string conStr = System.Configuration.ConfigurationManager.ConnectionStrings["GspOracleConnection"].ConnectionString;
-            OracleConnection con = new OracleConnection(conStr);
-            con.Open();
-            OracleCommand cmd = new OracleCommand(sql, con);
-            int count = cmd.ExecuteNonQuery();
-            con.Close();
+            int count;
+            using (OracleConnection con = new OracleConnection(conStr))
+            {
+                con.Open();
+                OracleCommand cmd = new OracleCommand(sql, con);
+                count = cmd.ExecuteNonQuery();
+                con.Close();
+            }
             if (count > 0)
             {
                 isSucess = true;

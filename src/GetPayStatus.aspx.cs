@@ -29,6 +29,7 @@ namespace FinishItem
                 string bizid = dt.Rows[0]["SFSBID"].ToString();
                 GxWorkflowServicePortTypeClient cm = new GxWorkflowServicePortTypeClient();
                 string json = cm.queryBillDealLink(bizid);
+                cm.Close();
                 txtarea.InnerText = json;
             }
             else

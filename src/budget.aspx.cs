@@ -28,6 +28,7 @@ namespace FinishItem
             string sql = "select * from do_ccsqd where djbh = :djbh";
 
             DataTable dt = GetDataTable(sql, new OracleParameter("djbh", djbh));
+            txtarea.InnerText = "";
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string id = dt.Rows[i]["CCSQD_ID"].ToString();
@@ -39,7 +40,7 @@ namespace FinishItem
 
                 string r = TakeupBudgetOccupation(id, applyAmount, dim01, subject, ccBizId, creatorId);
 
-                txtarea.InnerText = r;
+                txtarea.InnerText += r + Environment.NewLine;
             }
 
 
@@ -54,18 +55,20 @@ namespace FinishItem
         public static DataTable GetDataTable(string sql, params OracleParameter[] parameters)
         {
             string connectionString = ConfigurationSettings.AppSettings["constr"];
-            OracleConnection conn = new OracleConnection(connectionString);
-            conn.Open();
-            OracleCommand cmd = new OracleCommand(sql, conn);
-            foreach (OracleParameter parameter in parameters)
+            using (OracleConnection conn = new OracleConnection(connectionString))
             {
-                cmd.Parameters.Add(parameter);
+                conn.Open();
+                OracleCommand cmd = new OracleCommand(sql, conn);
+                foreach (OracleParameter parameter in parameters)
+                {
+                    cmd.Parameters.Add(parameter);
+                }
+                OracleDataReader red = cmd.ExecuteReader();
+                DataTable dt = new DataTable();
+                dt.Load(red);
+                conn.Close();
+                return dt;
             }
-            OracleDataReader red = cmd.ExecuteReader();
-            DataTable dt = new DataTable();
-            dt.Load(red);
-            conn.Close();
-            return dt;
         }
         public static string  TakeupBudgetOccupation(string  id,string applyAmount, string dim01, string subject, string ccBizId, string creatorId)
         {
@@ -96,14 +99,19 @@ namespace FinishItem
             request.ContentType = "application/json";
             byte[] bs = System.Text.Encoding.UTF8.GetBytes(postDataStr);
             request.ContentLength = System.Text.Encoding.UTF8.GetByteCount(postDataStr);
-            request.GetRequestStream().Write(bs, 0, bs.Length);
-            System.Net.WebResponse wr = request.GetResponse();
-            System.IO.Stream str = wr.GetResponseStream();
-            System.IO.StreamReader sr = new System.IO.StreamReader(str, System.Text.Encoding.GetEncoding("utf-8"));
-            string resultStr = sr.ReadToEnd();
-            sr.Close();
-            str.Close();
-            return resultStr;
+            using (System.IO.Stream requestStream = request.GetRequestStream())
+            {
+                requestStream.Write(bs, 0, bs.Length);
+            }
+            using (System.Net.WebResponse wr = request.GetResponse())
+            {
+                System.IO.Stream str = wr.GetResponseStream();
+                System.IO.StreamReader sr = new System.IO.StreamReader(str, System.Text.Encoding.GetEncoding("utf-8"));
+                string resultStr = sr.ReadToEnd();
+                sr.Close();
+                str.Close();
+                return resultStr;
+            }
         }
     }
 }

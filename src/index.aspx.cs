@@ -24,6 +24,7 @@ namespace FinishItem
             OASoapClient cl = new OASoapClient();
             string bizid = ipt.Value.ToString();
             Result retVal = cl.CompleteTask(bizid, "YOUR_APP_ID", "YOUR_SECURITY_CODE");
+            cl.Close();
             string msg = retVal.Message;
             if (retVal.Verdict)
             {

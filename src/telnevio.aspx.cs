@@ -41,12 +41,17 @@ namespace FinishItem
         }
 
 
-        public static string GetResponseByUrl(string url)
+        public static string GetResponseByUrl(string url, string form)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "GET";
-            request.ContentType = "text/html;charset=UTF-8";
+            request.Method = "POST";
+            request.ContentType = "application/x-www-form-urlencoded;charset=UTF-8";
             request.Timeout = 10000;//10秒超时时间
+            byte[] body = Encoding.UTF8.GetBytes(form);
+            using (Stream requestStream = request.GetRequestStream())
+            {
+                requestStream.Write(body, 0, body.Length);
+            }
             HttpWebResponse response = (HttpWebResponse)request.GetResponse();
             using (Stream responseStream = response.GetResponseStream())
             {
@@ -60,8 +65,9 @@ namespace FinishItem
       
         private string GetToken(string account, string password)
         {
-            string url = string.Format("{2}/open/sso/login?client_id=YOUR_CLIENT_ID&client_secret=YOUR_CLIENT_SECRET&loginid={0}&password={1}", Uri.EscapeDataString(account), Uri.EscapeDataString(password), System.Configuration.ConfigurationSettings.AppSettings["ssoapi"]);
-            string tokenJson = GetResponseByUrl(url);
+            string url = string.Format("{0}/open/sso/login", System.Configuration.ConfigurationSettings.AppSettings["ssoapi"]);
+            string form = string.Format("client_id=YOUR_CLIENT_ID&client_secret=YOUR_CLIENT_SECRET&loginid={0}&password={1}", Uri.EscapeDataString(account), Uri.EscapeDataString(password));
+            string tokenJson = GetResponseByUrl(url, form);
             JObject jsonResult = (JObject)JsonConvert.DeserializeObject(tokenJson);
             return jsonResult.ContainsKey("access_token")? jsonResult["access_token"].ToString():null;
         }

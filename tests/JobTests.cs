@@ -53,7 +53,10 @@ public class JobTests
     [Fact]
     public async Task BudgetTakesUpEveryRowOfTheApplication()
     {
-        var answer = JsonNode.Parse(await Shown("budget.aspx", "CCSQ2024040001", "补占用"))!;
+        var answers = (await Shown("budget.aspx", "CCSQ2024040001", "补占用")).Split('\n', StringSplitOptions.RemoveEmptyEntries);
+        Assert.Equal(2, answers.Length);
+        Assert.Equal("CC0001", (string?)JsonNode.Parse(answers[0])!["dataId"]);
+        var answer = JsonNode.Parse(answers[1])!;
         Assert.Equal("CC0002", (string?)answer["dataId"]);
         Assert.Equal("U1001", (string?)answer["creatorId"]);
         var last = answer["takeup"]![0]!;

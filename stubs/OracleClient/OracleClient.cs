@@ -8,7 +8,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OracleClient
 {
-    public sealed class OracleConnection
+    public sealed class OracleConnection : IDisposable
     {
         internal readonly SqliteConnection Inner;
 
@@ -17,6 +17,8 @@ namespace System.Data.OracleClient
         public void Open() { Inner.Open(); }
 
         public void Close() { Inner.Close(); }
+
+        public void Dispose() { Inner.Dispose(); }
     }
 
     public sealed class OracleParameter

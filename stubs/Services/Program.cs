@@ -43,7 +43,7 @@ void Handle(HttpListenerContext ctx)
         case "POST /oa": Soap(ctx, body, oa + "CompleteTask", CompleteTask); break;
         case "POST /nc": Soap(ctx, body, nc + "queryBillDealLink", QueryBillDealLink); break;
         case "POST /api/TravelBudget/TakeupCommenBudget": TakeupBudget(ctx, request.QueryString, body); break;
-        case "GET /open/sso/login": Reply(ctx, 200, "application/json", Login(request.QueryString)); break;
+        case "POST /open/sso/login": Reply(ctx, 200, "application/json", Login(System.Web.HttpUtility.ParseQueryString(body))); break;
         default: Reply(ctx, 404, "text/plain", "not served by the stand-in"); break;
     }
 }
@@ -118,10 +118,11 @@ void TakeupBudget(HttpListenerContext ctx, NameValueCollection query, string bod
     Reply(ctx, 200, "application/json", answer.ToJsonString(json));
 }
 
-string Login(NameValueCollection query)
+// The client credentials and the password come in the form body, never in the URL.
+string Login(NameValueCollection form)
 {
-    string? password = users[query["loginid"] ?? ""]?.ToString();
-    if (password != null && query["password"] == Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(password))))
+    string? password = users[form["loginid"] ?? ""]?.ToString();
+    if (password != null && form["password"] == Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(password))))
         return new JsonObject { ["access_token"] = Guid.NewGuid().ToString("N"), ["expires_in"] = 7200 }.ToJsonString();
     return new JsonObject { ["error"] = "invalid_grant", ["error_description"] = "账号或密码错误" }.ToJsonString(json);
 }
