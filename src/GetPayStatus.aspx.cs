@@ -27,9 +27,9 @@ namespace FinishItem
             if (dt.Rows.Count>0)
             {
                 string bizid = dt.Rows[0]["SFSBID"].ToString();
-                GxWorkflowServicePortTypeClient cm = new GxWorkflowServicePortTypeClient();
-                string json = cm.queryBillDealLink(bizid);
-                cm.Close();
+                GxWorkflowServicePortTypeClient client = new GxWorkflowServicePortTypeClient();
+                string json = client.queryBillDealLink(bizid);
+                client.Close();
                 txtarea.InnerText = json;
             }
             else

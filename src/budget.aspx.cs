@@ -63,9 +63,9 @@ namespace FinishItem
                 {
                     cmd.Parameters.Add(parameter);
                 }
-                OracleDataReader red = cmd.ExecuteReader();
+                OracleDataReader reader = cmd.ExecuteReader();
                 DataTable dt = new DataTable();
-                dt.Load(red);
+                dt.Load(reader);
                 conn.Close();
                 return dt;
             }

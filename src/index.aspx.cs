@@ -21,10 +21,10 @@ namespace FinishItem
 
         protected void btn_Click(object sender, EventArgs e)
         {
-            OASoapClient cl = new OASoapClient();
+            OASoapClient client = new OASoapClient();
             string bizid = ipt.Value.ToString();
-            Result retVal = cl.CompleteTask(bizid, "YOUR_APP_ID", "YOUR_SECURITY_CODE");
-            cl.Close();
+            Result retVal = client.CompleteTask(bizid, "YOUR_APP_ID", "YOUR_SECURITY_CODE");
+            client.Close();
             string msg = retVal.Message;
             if (retVal.Verdict)
             {
