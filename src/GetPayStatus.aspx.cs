@@ -21,7 +21,7 @@ namespace FinishItem
         }
         protected void btn_Click(object sender, EventArgs e)
         {
-            string djbh = ipt.Value.ToString();
+            string djbh = ipt.Value;
             string sql = "select SFSBID from VW_YXHC where djbh = :djbh";
             System.Data.DataTable dt = DBhelper.GetDataTable(sql, new System.Data.OracleClient.OracleParameter("djbh", djbh));
             if (dt.Rows.Count>0)

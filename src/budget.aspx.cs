@@ -24,7 +24,7 @@ namespace FinishItem
         }
         protected void btn_Click(object sender, EventArgs e)
         {
-            string djbh = ipt.Value.ToString();
+            string djbh = ipt.Value;
             string sql = "select * from do_ccsqd where djbh = :djbh";
 
             DataTable dt = GetDataTable(sql, new OracleParameter("djbh", djbh));
@@ -87,9 +87,7 @@ namespace FinishItem
             body.type = "A";
             body.takeupList.Add(takeupList);
             string data = JsonConvert.SerializeObject(body);
-            string josn = HttpPost(data, TakeupUrl);
-
-            return josn;
+            return HttpPost(data, TakeupUrl);
         }
 
         private static string HttpPost(string postDataStr, string url)

@@ -22,7 +22,7 @@ namespace FinishItem
         protected void btn_Click(object sender, EventArgs e)
         {
             OASoapClient client = new OASoapClient();
-            string bizid = ipt.Value.ToString();
+            string bizid = ipt.Value;
             Result retVal = client.CompleteTask(bizid, "YOUR_APP_ID", "YOUR_SECURITY_CODE");
             client.Close();
             string msg = retVal.Message;

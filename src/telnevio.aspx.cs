@@ -26,8 +26,8 @@ namespace FinishItem
 
         protected void btn_Click(object sender, EventArgs e)
         {
-            string account=loginname.Value.ToString();
-            string pwd=password.Value.ToString();
+            string account=loginname.Value;
+            string pwd=password.Value;
             string token = GetToken(account, MD5Encode(pwd));
             if (token!=null)
             {
